@@ -1,7 +1,14 @@
 using System;
+using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using SaiChecker;
+using Xunit;
+
+// 画面とデータベースを共有するのでテストは順に実行する
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Steel_Joiner.Tests
 {
@@ -10,6 +17,39 @@ namespace Steel_Joiner.Tests
     /// </summary>
     static class UI
     {
+        /// <summary>
+        /// プログラムと同じようにメイン画面を開き、中のメニューを返す
+        /// </summary>
+        public static FormMenu OpenMenu()
+        {
+            new FormMain().Show();
+            return FormMenu.FormMenuInstance;
+        }
+
+        /// <summary>
+        /// fixtures の指定フォルダを選んで取り込み、最後のメッセージを返す
+        /// </summary>
+        public static string Import(FormMenu menu, string folder)
+        {
+            Environment.CurrentDirectory = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "fixtures", folder);
+            return Click(menu, "btM_Import");
+        }
+
+        /// <summary>
+        /// 取得データの行を「値|値|…」の文字列にして並べ替えて返す
+        /// </summary>
+        public static string[] Rows()
+        {
+            DataTable dt = FormMain.FormMainInstance.ReadDataBase("SELECT * FROM 取得データ");
+            return dt.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).OrderBy(r => r, StringComparer.Ordinal).ToArray();
+        }
+
+        public static string[] Columns()
+        {
+            DataTable dt = FormMain.FormMainInstance.ReadDataBase("SELECT * FROM 取得データ");
+            return dt.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray();
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
@@ -40,6 +80,11 @@ namespace Steel_Joiner.Tests
             };
             timer.Start();
             Find<Button>(form, button).PerformClick();
+            if (!acceptFolder)
+            {
+                timer.Stop();
+                return message;
+            }
             DateTime limit = DateTime.Now.AddSeconds(30);
             while (message == null && DateTime.Now < limit)
             {

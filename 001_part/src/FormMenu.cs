@@ -136,6 +136,7 @@ namespace SaiChecker
                 }
                 colcnt = ref_rtn;
             }
+            this.headerCount = colcnt;
             if (this.chk_Set_Clear.Checked == true)
             {
                 string qry_isTableExists = "SELECT COUNT(*) FROM sqlite_master WHERE TYPE = 'table' AND name = '取得データ'";
