@@ -60,6 +60,15 @@ namespace Steel_Joiner.Tests
         /// </summary>
         public static string Click(Form form, string button, bool acceptFolder = true)
         {
+            // 取込みは別スレッドで動くので、OKのときは最後のメッセージまで待つ
+            return Answer(() => Find<Button>(form, button).PerformClick(), acceptFolder, acceptFolder);
+        }
+
+        /// <summary>
+        /// 操作を実行し、開いたダイアログはOK（accept）かキャンセルで閉じ、メッセージボックスの文を返す
+        /// </summary>
+        public static string Answer(Action action, bool accept = true, bool wait = false)
+        {
             string message = null;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -74,18 +83,13 @@ namespace Steel_Joiner.Tests
                     }
                     else if (t.Namespace == "System.Windows.Forms" && f.AcceptButton != null && f.Visible)
                     {
-                        (acceptFolder ? f.AcceptButton : f.CancelButton).PerformClick();
+                        (accept ? f.AcceptButton : f.CancelButton).PerformClick();
                     }
                 }
             };
             timer.Start();
-            Find<Button>(form, button).PerformClick();
-            if (!acceptFolder)
-            {
-                timer.Stop();
-                return message;
-            }
-            DateTime limit = DateTime.Now.AddSeconds(30);
+            action();
+            DateTime limit = DateTime.Now.AddSeconds(wait ? 30 : 0);
             while (message == null && DateTime.Now < limit)
             {
                 Application.DoEvents();
