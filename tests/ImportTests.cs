@@ -48,6 +48,14 @@ namespace Steel_Joiner.Tests
             Text("txt_Set_FileName", "*大阪");
             Assert.Equal("完了", UI.Import(menu, "import"));
             Assert.Equal(new[] { "なし|4|150", "なし|4|150" }, UI.Rows());
+
+            // ヘッダー列開始番号 2 では、連番もその列から始まる
+            Tick("chk_Set_Clear", true);
+            UI.Find<RadioButton>(menu, "rd_Set_HeaderType2").Checked = true;
+            Set("num_Set_HeaderCol", 2);
+            Assert.Equal("完了", UI.Import(menu, "import"));
+            Assert.Equal(new[] { "タイトル1", "タイトル2" }, UI.Columns());
+            Assert.Equal(new[] { "4|150" }, UI.Rows());
         }
 
         [Fact]

@@ -164,7 +164,7 @@ namespace SaiChecker
                         }
                     }
                     string ref_hed = "";
-                    for (int i = 0; i < tmpcol; i++)
+                    for (int i = (int)this.num_Set_HeaderCol.Value - 1; i < tmpcol; i++)
                     {
                         ref_hed = ref_hed + SqlIdent(this.txt_Set_Header.Text + i.ToString()) + ", ";
                     }
