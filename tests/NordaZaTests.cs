@@ -102,13 +102,14 @@ namespace Steel_Joiner.Tests
         [Fact]
         public void GridToCsv_WithAndWithoutHeader()
         {
-            // 新規行（AllowUserToAddRows）は書き出さない
+            // 新規行（AllowUserToAddRows）は書き出さない。空のセルは空欄で書き出す
+            File.AppendAllText(Path.Combine(dir, "m.csv"), "かき,福岡\n", Encoding.UTF8);
             DataGridView grid = new DataGridView();
             frw.CSVReadToDataGrid(Path2("m.csv"), grid);
             frw.DataExport("ex.csv", dir, grid);
-            Assert.Equal(new[] { "りんご,東京,3", "りんご,大阪,4", "なし,大阪,5" }, File.ReadAllLines(Path.Combine(dir, "ex.csv")));
+            Assert.Equal(new[] { "りんご,東京,3", "りんご,大阪,4", "なし,大阪,5", "かき,福岡," }, File.ReadAllLines(Path.Combine(dir, "ex.csv")));
             frw.DataExportAddHeader("exh.csv", dir, grid);
-            Assert.Equal(File.ReadAllLines(Path.Combine(dir, "m.csv")), File.ReadAllLines(Path.Combine(dir, "exh.csv")));
+            Assert.Equal(new[] { "品名,支店,数量", "りんご,東京,3", "りんご,大阪,4", "なし,大阪,5", "かき,福岡," }, File.ReadAllLines(Path.Combine(dir, "exh.csv")));
         }
 
         [Fact]
@@ -154,6 +155,8 @@ namespace Steel_Joiner.Tests
             Assert.Equal("3", vc.funcFloor2("3.9"));
             Assert.Equal("4.0", vc.HenkanLen("4.3"));
             Assert.Equal("4.5", vc.HenkanLen("4.7"));
+            Assert.Equal("1.0", vc.HenkanLen("1.25"));
+            Assert.Equal("4.0", vc.HenkanLen("4"));
         }
 
         [Fact]
@@ -171,6 +174,8 @@ namespace Steel_Joiner.Tests
             Assert.False(vk.digitCheck("99", 2));
             Assert.Equal("0.0", vk.HenkanLen("0.4"));
             Assert.Equal("0.5", vk.HenkanLen("0.5"));
+            Assert.Equal("1.0", vk.HenkanLen("1.25"));
+            Assert.Equal("4.0", vk.HenkanLen("4"));
         }
     }
 }

@@ -332,7 +332,7 @@ namespace nordaZa
                     List<string> items = new List<string>();
                     for (int j = 0; j < dgView.Columns.Count; j++)
                     {
-                        items.Add(dgView[j, i].Value.ToString());
+                        items.Add(Convert.ToString(dgView[j, i].Value));
                     }
                     string[] stringArray = items.ToArray();
                     string carrow = String.Join(",", stringArray);
@@ -383,7 +383,7 @@ namespace nordaZa
                     List<string> items = new List<string>();
                     for (int j = 0; j < dgView.Columns.Count; j++)
                     {
-                        items.Add(dgView[j, i].Value.ToString());
+                        items.Add(Convert.ToString(dgView[j, i].Value));
                     }
                     string[] stringArray = items.ToArray();
                     string carrow = String.Join(",", stringArray);

@@ -112,11 +112,17 @@ namespace nordaZa
             //0.4m＞＞0.0
             //4.5m＞＞4.5
             //0.5m＞＞0.5
+            //小数点が無い整数は、小数以下0として扱う
+            if (strLen.IndexOf(".") < 0)
+            {
+                strLen = strLen + ".0";
+            }
             int recIndex = strLen.IndexOf(".");
             string strFutenBelow = strLen.Substring(recIndex + 1);
             string strFuten = strLen.Substring(0, recIndex);
 
-            if (int.Parse(strFutenBelow) < 5)
+            //小数第1位で判定する
+            if (int.Parse(strFutenBelow.Substring(0, 1)) < 5)
             {
                 strFutenBelow = "0";
             }
