@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Windows.Forms;
 using SaiChecker;
 using Xunit;
@@ -133,6 +135,14 @@ namespace Steel_Joiner.Tests
             Assert.Equal(5, UI.Rows().Length);
         }
 
+        void AssertFilesClosed()
+        {
+            foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "fixtures", "import"), "*.xlsx"))
+            {
+                File.Open(f, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+            }
+        }
+
         [Fact]
         public void Import_ReportsCheckedMistakes()
         {
@@ -153,6 +163,22 @@ namespace Steel_Joiner.Tests
             Set("num_AddCol", 3);
             Set("num_AddRow", 1);
             Assert.StartsWith("追加する固定データが空っぽです。", UI.Import(menu, "import"));
+
+            // 共通テキストのセルがファイルに無い列でも、落ちずに知らせて止め、ファイルを閉じる
+            Tick("chk_Set_Add1", false);
+            Text("txt_Set_TextValue", "大阪");
+            Set("num_Set_TextCol", 5);
+            Assert.StartsWith("取込み中にエラーが発生したため、処理を中止しました。", UI.Import(menu, "import"));
+            AssertFilesClosed();
+
+            // 列数の違う今のテーブルへの追加も同じ（ファイル名の列ありで作り、なしで追加）
+            Text("txt_Set_TextValue", "");
+            Tick("chk_Set_Add3", true);
+            Assert.Equal("完了", UI.Import(menu, "import"));
+            Tick("chk_Set_Add3", false);
+            Tick("chk_Set_Clear", false);
+            Assert.StartsWith("取込み中にエラーが発生したため、処理を中止しました。", UI.Import(menu, "import"));
+            AssertFilesClosed();
 
             // フォルダ選択をキャンセルすると何も起きない
             FormProgres.FormProgresInstance.Close();

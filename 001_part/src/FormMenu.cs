@@ -66,7 +66,18 @@ namespace SaiChecker
             }
             FormProgres.FormProgresInstance.Show();
             FormProgres.FormProgresInstance.Activate();
-            Thread thre = new Thread(new ThreadStart(Thread_Import));
+            //取込み中のエラーでスレッドごと落ちないよう、知らせて中止する
+            Thread thre = new Thread(new ThreadStart(() =>
+            {
+                try
+                {
+                    Thread_Import();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("取込み中にエラーが発生したため、処理を中止しました。" + "\n" + ex.Message);
+                }
+            }));
             thre.Start();
         }
 
@@ -308,111 +319,120 @@ namespace SaiChecker
             FileStream stream = File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             var Reader = ExcelDataReader.ExcelReaderFactory.CreateReader(stream, new ExcelReaderConfiguration()
             { FallbackEncoding = Encoding.GetEncoding("Shift_JIS") });
-            this.thread_Progres = 0;
-            this.thread_RowCount = Reader.RowCount;
-
-            int startRow = (int)this.num_Set_DataRow.Value - 1;
-            int startCol = (int)this.num_Set_DataCol.Value - 1;
-
-            for (int i = 0; i < Reader.ResultsCount; i++)
+            try
             {
-                if (this.rd_Set_SheetSel.Checked == true) //特定のシートのみ取込む場合の処理
+                this.thread_Progres = 0;
+                this.thread_RowCount = Reader.RowCount;
+
+                int startRow = (int)this.num_Set_DataRow.Value - 1;
+                int startCol = (int)this.num_Set_DataCol.Value - 1;
+
+                for (int i = 0; i < Reader.ResultsCount; i++)
                 {
-                    //対象シート外のシートを飛ばす。
-                    if (i < ((int)this.num_Set_StartSheet.Value - 1))
+                    if (this.rd_Set_SheetSel.Checked == true) //特定のシートのみ取込む場合の処理
                     {
-                        Reader.NextResult();
-                        continue;
+                        //対象シート外のシートを飛ばす。
+                        if (i < ((int)this.num_Set_StartSheet.Value - 1))
+                        {
+                            Reader.NextResult();
+                            continue;
+                        }
+                        //対象シート外のシートを飛ばす。
+                        if (i > ((int)this.num_Set_EndSheet.Value - 1))
+                        {
+                            Reader.NextResult();
+                            continue;
+                        }
                     }
-                    //対象シート外のシートを飛ばす。
-                    if (i > ((int)this.num_Set_EndSheet.Value - 1))
+                    long xls_cnt = 0;
+                    //着目してるシートから取得する
+                    while (Reader.Read())
                     {
-                        Reader.NextResult();
-                        continue;
+                        //指定終了行以上の場合は終わる。
+                        if (this.chk_Set_EndRow.Checked == true)
+                        {
+                            if ((int)this.num_Set_EndRow.Value <= xls_cnt)
+                            {
+                                break;
+                            }
+                        }
+                        //進捗表示
+                        this.thread_Progres = xls_cnt + 1;
+                        this.Invoke(new SetTextCallback(this.CallBack_ReadCount));
+
+                        //最初の行目は除き、データ登録を行う
+                        if ((int)xls_cnt < startRow)
+                        {
+                            xls_cnt++;
+                            continue;
+                        }
+                        else
+                        {
+                            //列数の数だけ文字列を結合し、VALUESの値として渡す
+                            string ref_value = "";
+                            bool blankFlg = true;
+
+                            for (int j = startCol; j < this.headerCount; j++)
+                            {
+                                if (Reader.GetValue(j) != null)
+                                {
+                                    blankFlg = false;
+                                }
+                                if (this.isCansel == true)
+                                {
+                                    stream.Dispose();
+                                    Reader.Dispose();
+                                    return;
+                                }
+                                ref_value = ref_value + "'" + SqlText(Reader.GetValue(j)) + "', ";
+
+                            }
+
+
+                            if (this.chkFixed.Checked == true)
+                            {
+                                if (this.chk_Set_Add1.Checked == true) //セルの値
+                                {
+                                    string ref_t = GetExcelText(fileName, i, (int)this.num_AddCol.Value, (int)this.num_AddRow.Value);
+                                    ref_value = ref_value + "'" + SqlText(ref_t) + "', ";
+                                }
+                                if (this.chk_Set_Add2.Checked == true) //シート名
+                                {
+                                    string ref_t = Reader.Name.ToString();
+                                    ref_value = ref_value + "'" + SqlText(ref_t) + "', ";
+                                }
+                                if (this.chk_Set_Add3.Checked == true) //ファイル名
+                                {
+                                    string ref_t = System.IO.Path.GetFileName(fileName);
+                                    ref_value = ref_value + "'" + SqlText(ref_t) + "' ";
+                                }
+                            }
+                            ref_value = ref_value.TrimEnd(' ');
+                            ref_value = ref_value.TrimEnd(',');
+
+
+                            //次の行を取りにいく前に、このデータを挿入する
+                            //空白行を除外しない場合はそのまま
+                            //空白行も除外したい場合は、エラーにはならないので空白行は消える。
+                            if ((blankFlg == false) || (this.chk_SetNoNull.Checked == false))
+                            {
+                                string qry = "INSERT INTO 取得データ VALUES (" + ref_value + ")";
+                                FormMain.FormMainInstance.UpdateDataBase(qry);
+                            }
+                            xls_cnt++;
+                        }
                     }
+                    Reader.NextResult();
+
                 }
-                long xls_cnt = 0;
-                //着目してるシートから取得する
-                while (Reader.Read())
-                {
-                    //指定終了行以上の場合は終わる。
-                    if (this.chk_Set_EndRow.Checked == true)
-                    {
-                        if ((int)this.num_Set_EndRow.Value <= xls_cnt)
-                        {
-                            break;
-                        }
-                    }
-                    //進捗表示
-                    this.thread_Progres = xls_cnt + 1;
-                    this.Invoke(new SetTextCallback(this.CallBack_ReadCount));
-
-                    //最初の行目は除き、データ登録を行う
-                    if ((int)xls_cnt < startRow)
-                    {
-                        xls_cnt++;
-                        continue;
-                    }
-                    else
-                    {
-                        //列数の数だけ文字列を結合し、VALUESの値として渡す
-                        string ref_value = "";
-                        bool blankFlg = true;
-
-                        for (int j = startCol; j < this.headerCount; j++)
-                        {
-                            if (Reader.GetValue(j) != null)
-                            {
-                                blankFlg = false;
-                            }
-                            if (this.isCansel == true)
-                            {
-                                stream.Dispose();
-                                Reader.Dispose();
-                                return;
-                            }
-                            ref_value = ref_value + "'" + SqlText(Reader.GetValue(j)) + "', ";
-
-                        }
-
-
-                        if (this.chkFixed.Checked == true)
-                        {
-                            if (this.chk_Set_Add1.Checked == true) //セルの値
-                            {
-                                string ref_t = GetExcelText(fileName, i, (int)this.num_AddCol.Value, (int)this.num_AddRow.Value);
-                                ref_value = ref_value + "'" + SqlText(ref_t) + "', ";
-                            }
-                            if (this.chk_Set_Add2.Checked == true) //シート名
-                            {
-                                string ref_t = Reader.Name.ToString();
-                                ref_value = ref_value + "'" + SqlText(ref_t) + "', ";
-                            }
-                            if (this.chk_Set_Add3.Checked == true) //ファイル名
-                            {
-                                string ref_t = System.IO.Path.GetFileName(fileName);
-                                ref_value = ref_value + "'" + SqlText(ref_t) + "' ";
-                            }
-                        }
-                        ref_value = ref_value.TrimEnd(' ');
-                        ref_value = ref_value.TrimEnd(',');
-
-
-                        //次の行を取りにいく前に、このデータを挿入する
-                        //空白行を除外しない場合はそのまま
-                        //空白行も除外したい場合は、エラーにはならないので空白行は消える。
-                        if ((blankFlg == false) || (this.chk_SetNoNull.Checked == false))
-                        {
-                            string qry = "INSERT INTO 取得データ VALUES (" + ref_value + ")";
-                            FormMain.FormMainInstance.UpdateDataBase(qry);
-                        }
-                        xls_cnt++;
-                    }
-                }
-                Reader.NextResult();
-
             }
-
+            catch
+            {
+                //読込みや挿入で失敗しても、ファイルを閉じてから呼び出し元へ返す
+                stream.Dispose();
+                Reader.Dispose();
+                throw;
+            }
             stream.Dispose();
             Reader.Dispose();
         }
@@ -426,31 +446,41 @@ namespace SaiChecker
             FileStream stream = File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             var Reader = ExcelDataReader.ExcelReaderFactory.CreateReader(stream, new ExcelReaderConfiguration()
             { FallbackEncoding = Encoding.GetEncoding("Shift_JIS") });
-            int startCol = (int)this.num_Set_TextCol.Value - 1;
-            int startRow = (int)this.num_Set_TextRow.Value - 1;
-
-            for (int i = 0; i < Reader.ResultsCount; i++)
+            try
             {
-                long xls_cnt = 0;
-                //シートの1行ごとのループ
-                while (Reader.Read())
+                int startCol = (int)this.num_Set_TextCol.Value - 1;
+                int startRow = (int)this.num_Set_TextRow.Value - 1;
+
+                for (int i = 0; i < Reader.ResultsCount; i++)
                 {
-                    if (xls_cnt == startRow)
+                    long xls_cnt = 0;
+                    //シートの1行ごとのループ
+                    while (Reader.Read())
                     {
-                        object colval = Reader.GetValue(startCol);
-                        if (this.txt_Set_TextValue.Text != Convert.ToString(colval))
+                        if (xls_cnt == startRow)
                         {
+                            object colval = Reader.GetValue(startCol);
+                            if (this.txt_Set_TextValue.Text != Convert.ToString(colval))
+                            {
+                                stream.Dispose();
+                                Reader.Dispose();
+                                return false;
+                            }
+                            //指定のシートの、行の、列の値が指定テキストと一致するかどうか
                             stream.Dispose();
                             Reader.Dispose();
-                            return false;
+                            return true;
                         }
-                        //指定のシートの、行の、列の値が指定テキストと一致するかどうか
-                        stream.Dispose();
-                        Reader.Dispose();
-                        return true;
+                        xls_cnt++;
                     }
-                    xls_cnt++;
                 }
+            }
+            catch
+            {
+                //読込みで失敗しても、ファイルを閉じてから呼び出し元へ返す
+                stream.Dispose();
+                Reader.Dispose();
+                throw;
             }
             stream.Dispose();
             Reader.Dispose();
