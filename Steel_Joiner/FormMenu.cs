@@ -361,7 +361,7 @@ namespace SaiChecker
                         this.Invoke(new SetTextCallback(this.CallBack_ReadCount));
 
                         //最初の行目は除き、データ登録を行う
-                        if ((int)xls_cnt < startRow)
+                        if (xls_cnt < startRow)
                         {
                             xls_cnt++;
                             continue;
@@ -503,8 +503,7 @@ namespace SaiChecker
                 var Reader = ExcelDataReader.ExcelReaderFactory.CreateReader(stream, new ExcelReaderConfiguration()
                 { FallbackEncoding = Encoding.GetEncoding("Shift_JIS") });
 
-                int ref_colcnt = 0;
-                ref_colcnt = Reader.FieldCount;
+                int ref_colcnt = Reader.FieldCount;
 
                 stream.Dispose();
                 Reader.Dispose();
@@ -548,7 +547,7 @@ namespace SaiChecker
                 while (Reader.Read())
                 {
                     //指定行までは飛ばす
-                    if ((int)xls_cnt < startRow)
+                    if (xls_cnt < startRow)
                     {
 
                         xls_cnt++;
@@ -615,7 +614,7 @@ namespace SaiChecker
                 while (Reader.Read())
                 {
                     //ヘッダー行までは飛ばす
-                    if ((int)xls_cnt < startRow)
+                    if (xls_cnt < startRow)
                     {
                         xls_cnt++;
                         continue;

@@ -451,8 +451,7 @@ namespace nordaZa
 
             //最初に選択するフォルダを指定する
             //RootFolder以下にあるフォルダである必要がある
-            string p0 = System.Environment.CurrentDirectory;
-            fbd.SelectedPath = p0;
+            fbd.SelectedPath = System.Environment.CurrentDirectory;
 
 
             //ダイアログを表示する

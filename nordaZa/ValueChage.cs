@@ -18,8 +18,7 @@ namespace nordaZa
             d = Math.Floor(d);
             d = d / 10;
             //小数点1点目まで保存して画面表示
-            string s = string.Format("{0:0.0}", d);
-            return s.ToString();
+            return string.Format("{0:0.0}", d);
         }
 
         /// <summary>
@@ -34,8 +33,7 @@ namespace nordaZa
             //小数以下を切り捨て(浮動小数で返る)
             d = Math.Floor(d);
             //整数部分のみ文字列にする
-            string s = string.Format("{0:0}", d);
-            return s.ToString();
+            return string.Format("{0:0}", d);
         }
 
 

@@ -13,9 +13,8 @@ namespace nordaZa
         /// <returns></returns>
         public bool IntCheck(string number)
         {
-            string strNumber = number;
             int value1 = 0;
-            if (int.TryParse(strNumber, out value1))
+            if (int.TryParse(number, out value1))
             {
                 //整数
                 return true;
@@ -33,9 +32,8 @@ namespace nordaZa
         /// <returns></returns>
         public bool numCheck(string number)
         {
-            string strNumber = number;
             double value1 = 0;
-            if (double.TryParse(strNumber, out value1))
+            if (double.TryParse(number, out value1))
             {
                 //浮動小数
                 return true;
@@ -55,12 +53,11 @@ namespace nordaZa
         /// <returns></returns>
         public bool halfNumCheck(string number)
         {
-            string strNumber = number;
             double value1 = 0;
-            if (double.TryParse(strNumber, out value1))
+            if (double.TryParse(number, out value1))
             {                
                 //浮動小数
-                if (double.Parse(strNumber) % 0.5 == 0)
+                if (double.Parse(number) % 0.5 == 0)
                 {
                     return true;
                 }
