@@ -418,9 +418,9 @@ namespace nordaZa
                     var line = string.Empty;
                     while ((line = sr.ReadLine()) != null)
                     {
-                        string[] fruits = line.Split(',');
+                        string[] datArr = line.Split(',');
 
-                        dgView.Rows.Add(fruits);
+                        dgView.Rows.Add(datArr);
                     }
                 }
 
